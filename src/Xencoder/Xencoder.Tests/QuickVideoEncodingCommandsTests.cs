@@ -18,6 +18,13 @@ namespace VideoEncoder
         }
 
         [Fact]
+        public void WebMHQIsTwoPass()
+        {
+            Assert.Contains("-pass 1 -an", QuickVideoEncodingCommands.WebMHQ);
+            Assert.Contains("-pass 2 -acodec libvorbis", QuickVideoEncodingCommands.WebMHQ2);
+        }
+
+        [Fact]
         public void OnePassPresets()
         {
             Assert.Contains("-vcodec libx264 -crf 22", QuickVideoEncodingCommands.HQFast);

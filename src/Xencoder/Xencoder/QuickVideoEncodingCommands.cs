@@ -22,6 +22,6 @@ namespace VideoEncoder
 
         public static string DivXHQ = "-vcodec libxvid -trellis 1 -bf 2 -b 4000k -acodec libfaac -ac 2 -ar 44100 -ab 128k -ac 2 -y -f avi";
         public static string WebMHQ = "-vcodec libvpx -g 120 -rc_lookahead 16 -level 216 -profile 0 -qmax 42 -qmin 10 -vb 2M -b 3900k -pass 1 -an -f webm";
-        public static string WebMHQ2 = "-vcodec libvpx -g 120 -rc_lookahead 16 -level 216 -profile 0 -qmax 42 -qmin 10 -vb 2M -b 3900k -pass 1 -acodec libvorbis -ab 128k -ar 44100 -f webm";
+        public static string WebMHQ2 = "-vcodec libvpx -g 120 -rc_lookahead 16 -level 216 -profile 0 -qmax 42 -qmin 10 -vb 2M -b 3900k -pass 2 -acodec libvorbis -ab 128k -ar 44100 -f webm";
     }
 }
