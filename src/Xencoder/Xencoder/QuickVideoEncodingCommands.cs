@@ -10,7 +10,7 @@ namespace VideoEncoder
     {
         public static string AutoDetect(long videoBitrate)
         {
-            return string.Format("-y -b {0}", videoBitrate.ToString());
+            return string.Format("-y -b {0}", videoBitrate);
         }
 
         public static string HighQuality = "-y -an -pass 1 -vcodec libx264 -b 10000k -coder 1 -keyint_min 30 -g 300 -level 40 -bufsize 25000 -maxrate 25000 -refs 3 -bf 3 -b_strategy 2 -flags2 +bpyramid+wpred+dct8x8 -subq 7 -trellis 1 -partitions +partp8x8+partp4x4+partb8x8+parti8x8+parti4x4 -me_method umh";
